@@ -1,0 +1,8 @@
+namespace Tutorial_Chart
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}
