@@ -33,11 +33,10 @@ namespace Tutorial_Chart
             {
                 for (int i = 0; i < 360; i++)
                 {
-                    // Math.Sin takes radians, so i counts radians rather than degrees; the 360
-                    // steps wrap around the circle many times.
-                    _parametersModel.Value1 = Math.Sin(i);
-                    _parametersModel.Value2 = Math.Cos(i);
-                    _parametersModel.Value3 = Math.Tan(i);
+                    // i counts degrees, so the 360 steps make one turn; Math takes radians.
+                    _parametersModel.Value1 = Math.Sin(i * Math.PI / 180);
+                    _parametersModel.Value2 = Math.Cos(i * Math.PI / 180);
+                    _parametersModel.Value3 = Math.Tan(i * Math.PI / 180);
                     Console.WriteLine("Counter Value: " + i + ",      Value 1: " + _parametersModel.Value1 + "      Value 2: " + _parametersModel.Value2 + "      Value 3: " + _parametersModel.Value3);
                 }
             }
