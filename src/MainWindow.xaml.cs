@@ -34,9 +34,10 @@ namespace Tutorial_Chart
                 for (int i = 0; i < 360; i++)
                 {
                     // i counts degrees, so the 360 steps make one turn; Math takes radians.
-                    _parametersModel.Value1 = Math.Sin(i * Math.PI / 180);
-                    _parametersModel.Value2 = Math.Cos(i * Math.PI / 180);
-                    _parametersModel.Value3 = Math.Tan(i * Math.PI / 180);
+                    double radians = i * Math.PI / 180;
+                    _parametersModel.Value1 = Math.Sin(radians);
+                    _parametersModel.Value2 = Math.Cos(radians);
+                    _parametersModel.Value3 = Math.Tan(radians);
                     Console.WriteLine("Counter Value: " + i + ",      Value 1: " + _parametersModel.Value1 + "      Value 2: " + _parametersModel.Value2 + "      Value 3: " + _parametersModel.Value3);
                 }
             }
