@@ -50,6 +50,8 @@ namespace Tutorial_Chart
             // restarted, so a new one is made.
             if (!ThreadAutoIncrement.IsAlive)
             {
+                // A Stop clicked while no sweep ran must not end the new one at once.
+                flagStop = false;
                 ThreadAutoIncrement = new Thread(AutoIncrement);
                 // As a background thread it does not keep the process alive after the window
                 // closes.
